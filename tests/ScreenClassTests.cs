@@ -24,13 +24,6 @@ namespace tests
             return Activator.CreateInstance(Assembly.Load("grmodrorcpt").GetType(sClassName, true));
         }
 
-        static XmlNode ScreenInfo()
-        {
-            XmlDocument oDocument = new XmlDocument();
-            oDocument.LoadXml("<screeninfo tab=\"main\"/>");
-            return oDocument.DocumentElement;
-        }
-
         [Theory, MemberData(nameof(ClassNames))]
         public void EntryPointsGiveNeutralAnswers(string sClassName)
         {
@@ -113,7 +106,7 @@ namespace tests
             }
         }
 
-        static readonly XmlNode SharedScreenInfo = ScreenInfo();
+        static readonly XmlNode SharedScreenInfo = new XmlDocument().CreateElement("screeninfo");
         static readonly Exception SharedException = new Exception("failed");
 
         static object[] Arguments(MethodInfo method, object oCollection)
