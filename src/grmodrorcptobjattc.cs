@@ -23,9 +23,8 @@ namespace grmodrorcpt_ {
 
         public IControl GetControl(string sControlID) {
             try {
-                IControl ioControl = null;
                 // A null control means this class exposes no controls of its own.
-                return ioControl;
+                return null;
             } catch (Exception oExp) {
                 // The reported text embeds the argument values verbatim, so the message shows
                 // exactly what the host passed in.
@@ -71,8 +70,7 @@ namespace grmodrorcpt_ {
         public IGlobalVariable GetVariable(string sVariable) {
             try {
                 // A null variable object means this class defines no global variables.
-                IGlobalVariable oVariableObject = null;
-                return oVariableObject;
+                return null;
             } catch (Exception oExp) {
                 FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO" + "0008", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
@@ -99,11 +97,9 @@ namespace grmodrorcpt_ {
 
         public long GetDataItemInstances(string sLinkID, string sDataItemName) {
             try {
-                long Val = 0;
                 // Callers see exactly one instance for every link and data item, whatever the
                 // arguments, so loops over instances run once.
-                Val = 1;
-                return Val;
+                return 1;
             } catch (Exception oExp) {
                 FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO" + "0006", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
@@ -458,8 +454,7 @@ namespace grmodrorcpt_ {
             try {
                 // A null control from any GetControl hook means this class supplies no override
                 // for the requested control.
-                IControl ioControl = null;
-                return ioControl;
+                return null;
             } catch (Exception oExp) {
                 FillMessageObject("grmodrorcptobjattc : GetControl(sControlID = \"" + sControlID + "\")", "ILBO" + "0004", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
@@ -468,8 +463,7 @@ namespace grmodrorcpt_ {
 
         public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID) {
             try {
-                IControl ioControl = null;
-                return ioControl;
+                return null;
             } catch (Exception oExp) {
                 FillMessageObject("grmodrorcptobjattc : GetControl(sControlID = \"" + sControlID + "\")", "ILBO" + "0004", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
@@ -478,8 +472,7 @@ namespace grmodrorcpt_ {
 
         public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID) {
             try {
-                IControl ioControl = null;
-                return ioControl;
+                return null;
             } catch (Exception oExp) {
                 FillMessageObject("grmodrorcptobjattc : GetControl(sControlID = \"" + sControlID + "\")", "ILBO" + "0004", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
@@ -488,8 +481,7 @@ namespace grmodrorcpt_ {
 
         public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID) {
             try {
-                IControl ioControl = null;
-                return ioControl;
+                return null;
             } catch (Exception oExp) {
                 FillMessageObject("grmodrorcptobjattc : GetControl(sControlID = \"" + sControlID + "\")", "ILBO" + "0004", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
@@ -498,8 +490,7 @@ namespace grmodrorcpt_ {
 
         public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx) {
             try {
-                IControl ioControl = null;
-                return ioControl;
+                return null;
             } catch (Exception oExp) {
                 FillMessageObject("grmodrorcptobjattc : GetControl(sControlID = \"" + sControlID + "\")", "ILBO" + "0004", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
@@ -508,8 +499,7 @@ namespace grmodrorcpt_ {
 
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx) {
             try {
-                IControl ioControl = null;
-                return ioControl;
+                return null;
             } catch (Exception oExp) {
                 FillMessageObject("grmodrorcptobjattc : GetControl(sControlID = \"" + sControlID + "\")", "ILBO" + "0004", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
@@ -574,11 +564,9 @@ namespace grmodrorcpt_ {
         //GetDataItemInstances
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems) {
             try {
-                long Val = 0;
                 // Reports a single instance for every data item, the same value as
                 // GetDataItemInstances.
-                Val = 1;
-                return Val;
+                return 1;
             } catch (Exception oExp) {
                 FillMessageObject("grmodrorcptobjattc : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO" + "0006", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
@@ -587,9 +575,7 @@ namespace grmodrorcpt_ {
 
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems) {
             try {
-                long Val = 0;
-                Val = 1;
-                return Val;
+                return 1;
             } catch (Exception oExp) {
                 FillMessageObject("grmodrorcptobjattc : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO" + "0006", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
@@ -598,9 +584,7 @@ namespace grmodrorcpt_ {
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems) {
             try {
-                long Val = 0;
-                Val = 1;
-                return Val;
+                return 1;
             } catch (Exception oExp) {
                 FillMessageObject("grmodrorcptobjattc : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO" + "0006", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
@@ -609,9 +593,7 @@ namespace grmodrorcpt_ {
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems) {
             try {
-                long Val = 0;
-                Val = 1;
-                return Val;
+                return 1;
             } catch (Exception oExp) {
                 FillMessageObject("grmodrorcptobjattc : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO" + "0006", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
@@ -620,9 +602,7 @@ namespace grmodrorcpt_ {
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref Exception exx) {
             try {
-                long Val = 0;
-                Val = 1;
-                return Val;
+                return 1;
             } catch (Exception oExp) {
                 FillMessageObject("grmodrorcptobjattc : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO" + "0006", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
@@ -631,9 +611,7 @@ namespace grmodrorcpt_ {
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx) {
             try {
-                long Val = 0;
-                Val = 1;
-                return Val;
+                return 1;
             } catch (Exception oExp) {
                 FillMessageObject("grmodrorcptobjattc : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO" + "0006", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
@@ -693,8 +671,7 @@ namespace grmodrorcpt_ {
         //GetVariable
         public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems) {
             try {
-                IGlobalVariable oVariableObject = null;
-                return oVariableObject;
+                return null;
             } catch (Exception oExp) {
                 FillMessageObject("grmodrorcptobjattc : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO" + "0008", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
@@ -703,8 +680,7 @@ namespace grmodrorcpt_ {
 
         public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems) {
             try {
-                IGlobalVariable oVariableObject = null;
-                return oVariableObject;
+                return null;
             } catch (Exception oExp) {
                 FillMessageObject("grmodrorcptobjattc : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO" + "0008", oExp.Message);
                 throw new Exception(oExp.Message, oExp);
