@@ -320,7 +320,7 @@ namespace grmodrorcpt_
         {
             try
             {
-                return (Object)(true);
+                return true;
             }
             catch (Exception xp)
             {
@@ -1977,7 +1977,7 @@ namespace grmodrorcpt_
         {
             try
             {
-                return (Object)(null);
+                return null;
             }
             catch (Exception xp)
             {
@@ -1995,7 +1995,7 @@ namespace grmodrorcpt_
         {
             try
             {
-                return (Object)(null);
+                return null;
             }
             catch (Exception xp)
             {
@@ -2012,7 +2012,7 @@ namespace grmodrorcpt_
         {
             try
             {
-                return (Object)(null);
+                return null;
             }
             catch (Exception xp)
             {
@@ -2029,7 +2029,7 @@ namespace grmodrorcpt_
         {
             try
             {
-                return (Object)(null);
+                return null;
             }
             catch (Exception xp)
             {
@@ -2046,7 +2046,7 @@ namespace grmodrorcpt_
         {
             try
             {
-                return (Object)(null);
+                return null;
             }
             catch (Exception xp)
             {
@@ -2063,7 +2063,7 @@ namespace grmodrorcpt_
         {
             try
             {
-                return (Object)(null);
+                return null;
             }
             catch (Exception xp)
             {
